@@ -5,7 +5,7 @@ namespace I2.Loc
 	/// current language changes comes back in the new language. Hold on to the returned string only
 	/// as long as one language is shown.
 	/// </summary>
-	public static class ScriptLocalization
+	public static partial class ScriptLocalization
 	{
 		/// <summary>
 		/// Each class and property name is the term path with slashes and spaces turned into

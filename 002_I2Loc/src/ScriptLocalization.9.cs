@@ -1,6 +1,5 @@
 using UnityEngine;
 using I2.Loc;
-using TMPro;
 
 namespace I2.Loc
 {

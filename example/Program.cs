@@ -1,0 +1,46 @@
+// The host's part: starts the engine stand-in, builds a small scene in code, drives frames and
+// input, and prints what the scripts did.
+using System;
+using System.Linq;
+using ALWD.Types;
+using I2.Loc;
+using UnityEngine;
+
+Host.Start();
+
+Console.WriteLine("== 001 ALWD types");
+foreach (var v in new[] { new Vector3(0.6f, 0, 0.8f), new Vector3(-3, 2, 1), new Vector3(0, 5, 0) })
+    Console.WriteLine($"Vec3ToDir{v} = {DirectionUtils.Vec3ToDir(v)}");
+var topRight = Direction.Top | Direction.Right;
+Console.WriteLine($"{topRight}: Invert = {topRight.Invert()}, Not = {topRight.Not()}, ToVector3 = {topRight.ToVector3()}, " +
+    $"ToVector2 = {topRight.ToVector2()}, Remove(Right) = {topRight.Remove(Direction.Right)}");
+Console.WriteLine($"RandomWith(2) = {DirectionUtils.RandomWith(2)}, UniqueRandom = {DirectionUtils.UniqueRandom()}");
+foreach (var w in new[] { World.None, World.Three, World.Eight })
+    Console.WriteLine($"World {w}: next {w.GetNext()}, previous {w.GetPrevious()}, number {w.ToInt()}");
+foreach (var t in Enum.GetValues<EquipmentType>())
+    Console.WriteLine($"Equipment {t}: slot {t.SlotForEquipment()}, name \"{t.TypeName()}\", fits Hand slot: {t.CanGoIn(EquipmentSlot.Hand)}");
+foreach (var r in Enum.GetValues<CardRarity>())
+    Console.WriteLine($"Rarity {r}: {r.RarityColor()} \"{r.RarityName()}\"");
+foreach (var e in Enum.GetValues<Element>())
+    Console.WriteLine($"Element {e}: \"{e.ElementName()}\"");
+
+Console.WriteLine("== 002 I2 localization");
+var labelObject = new GameObject("Label", typeof(Localize), typeof(Label));
+var localize = labelObject.GetComponent<Localize>();
+var target = new LocalizeTargetDesc_Type<Label, LabelTarget>().CreateTarget(localize);
+Console.WriteLine($"Localize target on {labelObject.name}: {target?.GetType().Name}, valid: {target?.IsValid(localize)}");
+
+public class Label : MonoBehaviour { }
+
+/// <summary>The smallest localize target, for the Label component above.</summary>
+public class LabelTarget : LocalizeTarget<Label>
+{
+    public override void GetFinalTerms(Localize cmp, string Main, string Secondary, out string primaryTerm, out string secondaryTerm)
+        => (primaryTerm, secondaryTerm) = (Main, Secondary);
+    public override void DoLocalize(Localize cmp, string mainTranslation, string secondaryTranslation) { }
+    public override bool CanUseSecondaryTerm() => false;
+    public override bool AllowMainTermToBeRTL() => false;
+    public override bool AllowSecondTermToBeRTL() => false;
+    public override eTermType GetPrimaryTermType(Localize cmp) => eTermType.Text;
+    public override eTermType GetSecondaryTermType(Localize cmp) => eTermType.Text;
+}
