@@ -1,10 +1,12 @@
 // The host's part: starts the engine stand-in, builds a small scene in code, drives frames and
 // input, and prints what the scripts did.
 using System;
-using System.Linq;
+using System.Collections.Generic;
+using System.IO;
 using ALWD.Types;
 using I2.Loc;
 using UnityEngine;
+using Velbeza.DragonBones;
 
 Host.Start();
 
@@ -29,6 +31,34 @@ var labelObject = new GameObject("Label", typeof(Localize), typeof(Label));
 var localize = labelObject.GetComponent<Localize>();
 var target = new LocalizeTargetDesc_Type<Label, LabelTarget>().CreateTarget(localize);
 Console.WriteLine($"Localize target on {labelObject.name}: {target?.GetType().Name}, valid: {target?.IsValid(localize)}");
+
+Console.WriteLine("== 003 DragonBones");
+var skeleton = ScriptableObject.CreateInstance<DragonBonesSkeleton>();
+skeleton.name = skeleton.dataName = "Placeholder";
+skeleton.dragonBonesJSON = new TextAsset(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Placeholder_ske.json")));
+skeleton.DefaultSpeed = 1f;
+skeleton.Animations[AnimationID.Idle] = "idle";
+skeleton.Animations[AnimationID.Attack] = "attack";
+skeleton.AnimationSpeeds[AnimationID.Attack] = 2f;
+skeleton.FormatFixes[DragonBonesDisplayFormat.CardMainIcon] = new Dictionary<CoordinateFixType, Vector3>
+{
+    [CoordinateFixType.Position] = new Vector3(0, -1, 0),
+    [CoordinateFixType.Rotation] = Vector3.zero,
+    [CoordinateFixType.Scale] = Vector3.one,
+};
+var hero = new GameObject("Hero");
+hero.transform.position = new Vector3(5, 0, 0);
+var animated = hero.AddComponent<DragonBonesAnimated>();
+animated.Skeleton = skeleton;
+Host.Frame();
+var attack = animated.PlayAnimation(AnimationID.Attack, 1);
+Console.WriteLine($"Playing \"{animated.Armature.animation.lastAnimationName}\" at speed {animated.Armature.animation.timeScale}");
+for (int frames = 0; !attack.IsCompleted; frames++, Host.Frame())
+    if (frames > 100) throw new Exception("the attack never ends");
+Console.WriteLine($"Attack completed at t = {Time.time:F2} s");
+_ = animated.PlayAnimation(AnimationID.Idle);
+Console.WriteLine($"Playing \"{animated.Armature.animation.lastAnimationName}\" at speed {animated.Armature.animation.timeScale}, looping");
+Console.WriteLine($"Slot \"head\" is at {animated.GetSlotPosition("head")}");
 
 public class Label : MonoBehaviour { }
 

@@ -32,7 +32,7 @@ public class DragonBonesAnimated : MonoBehaviour
 			var currentTime = Time.realtimeSinceStartup;
 			// Waits until the armature exists, or gives up after 10 seconds of real time, which
 			// ignores Time.timeScale.
-			await new WaitWhile(() => _armature == null || Time.realtimeSinceStartup > currentTime + 10f);
+			await new WaitWhile(() => _armature == null && Time.realtimeSinceStartup < currentTime + 10f);
 			if (_armature == null)
 			{
 				return;
