@@ -6,7 +6,10 @@ using System.IO;
 using ALWD.Types;
 using I2.Loc;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using Velbeza.DragonBones;
+using Velbeza.UI;
 
 Host.Start();
 
@@ -59,6 +62,64 @@ Console.WriteLine($"Attack completed at t = {Time.time:F2} s");
 _ = animated.PlayAnimation(AnimationID.Idle);
 Console.WriteLine($"Playing \"{animated.Armature.animation.lastAnimationName}\" at speed {animated.Armature.animation.timeScale}, looping");
 Console.WriteLine($"Slot \"head\" is at {animated.GetSlotPosition("head")}");
+
+Console.WriteLine("== 004 UI");
+void Pointer(GameObject go, string evt) => go.SendMessage("On" + evt, new PointerEventData(EventSystem.current), SendMessageOptions.DontRequireReceiver);
+void Set(object target, string field, object value) => Host.SetSerialized(target, field, value);
+var canvas = new GameObject("Canvas", typeof(Canvas));
+var buttonObject = new GameObject("Button", typeof(Image), typeof(Button));
+buttonObject.transform.SetParent(canvas.transform);
+var buttonImage = buttonObject.GetComponent<Image>();
+var buttonSwap = buttonObject.AddComponent<ButtonBackgroundSwap>();
+Set(buttonSwap, "_targetGraphic", buttonImage);
+Set(buttonSwap, "_button", buttonObject.GetComponent<Button>());
+Set(buttonSwap, "_highlightedColor", Color.green);
+Set(buttonSwap, "_pressedColor", Color.red);
+Set(buttonSwap, "_disabledColor", Color.black);
+var toggleObject = new GameObject("Toggle", typeof(Image), typeof(Toggle));
+toggleObject.transform.SetParent(canvas.transform);
+var toggleText = new GameObject("Label", typeof(Text)).GetComponent<Text>();
+toggleText.transform.SetParent(toggleObject.transform);
+var toggleTextColored = toggleObject.AddComponent<ToggleTextColored>();
+Set(toggleTextColored, "_targetText", toggleText);
+Set(toggleTextColored, "_pressedColor", Color.blue);
+Set(toggleTextColored, "_highlightedColor", Color.green);
+var tweenStep = new DOTweenComponent.TweenStep { TweenType = DOTweenComponent.TweenType.Scale, Target = buttonImage, TweenDuration = 0.5f, ScaleEndValue = 1.5f };
+var tweenSequence = new DOTweenComponent.SequenceOnEvent { ReactOnMouseEvent = true, MouseMethod = PointerEventMethod.PointerClick, Tweens = new() { tweenStep }, EndEvent = new() };
+tweenSequence.EndEvent.AddListener(() => Console.WriteLine($"DOTweenComponent: sequence ended at t = {Time.time:F2} s, button scale {buttonObject.transform.localScale}"));
+Set(buttonObject.AddComponent<DOTweenComponent>(), "_sequence", tweenSequence);
+var vfxObject = new GameObject("VFX");
+vfxObject.SetActive(false);
+var vfx = vfxObject.AddComponent<UIVFX>();
+var reward = new GameObject("Reward");
+reward.SetActive(false);
+var sparkle = new GameObject("Sparkle").AddComponent<ParticleSystem>();
+Set(vfx, "_apparitionVFX", sparkle);
+Set(vfx, "_linkedObject", reward);
+Host.Frame();
+
+Pointer(buttonObject, "PointerEnter");
+Console.WriteLine($"Button hovered: colour {buttonImage.color}");
+Pointer(buttonObject, "PointerDown");
+Console.WriteLine($"Button pressed: colour {buttonImage.color}");
+Pointer(buttonObject, "PointerUp");
+Pointer(buttonObject, "PointerClick");
+Console.WriteLine($"Button released and clicked: colour {buttonImage.color}");
+Host.Run(0.6f);
+buttonObject.GetComponent<Button>().interactable = false;
+Host.Frame();
+Console.WriteLine($"Button not interactable: colour {buttonImage.color}");
+Pointer(toggleObject, "PointerEnter");
+Console.WriteLine($"Toggle hovered: text colour {toggleText.color}");
+toggleObject.GetComponent<Toggle>().isOn = true;
+Console.WriteLine($"Toggle on: text colour {toggleText.color}");
+vfx.Show();
+Console.WriteLine($"UIVFX shown: effect playing {sparkle.name}(Clone) = {vfxObject.GetComponentsInChildren<ParticleSystem>()[0].isPlaying}, reward active {reward.activeSelf}");
+Host.Run(1.1f);
+Console.WriteLine($"UIVFX after 1.1 s: reward active {reward.activeSelf}, effects left {vfxObject.GetComponentsInChildren<ParticleSystem>().Length}");
+vfx.Hide();
+Host.Run(1.1f);
+Console.WriteLine($"UIVFX hidden: reward active {reward.activeSelf}, VFX active {vfxObject.activeSelf}");
 
 public class Label : MonoBehaviour { }
 

@@ -1,4 +1,3 @@
-using Velbeza.UI.Extensions;
 using UniRx;
 using UniRx.Triggers;
 using UnityEngine;

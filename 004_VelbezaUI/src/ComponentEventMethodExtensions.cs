@@ -1,8 +1,8 @@
-using Velbeza.Logic;
 using System;
 using UniRx;
 using UniRx.Triggers;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 namespace Velbeza.UI
 {
@@ -21,6 +21,38 @@ namespace Velbeza.UI
                     return element.OnEnableAsObservable();
                 case ComponentEventMethod.Disable:
                     return element.OnDisableAsObservable();
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Return the observable subscription for the given pointer event on the element
+        /// </summary>
+        public static UniRx.IObservable<Unit> GetEventObservable(this PointerEventMethod method, UIBehaviour element)
+        {
+            switch (method)
+            {
+                case PointerEventMethod.BeginDrag:
+                    return element.OnBeginDragAsObservable().AsUnitObservable();
+                case PointerEventMethod.Drag:
+                    return element.OnDragAsObservable().AsUnitObservable();
+                case PointerEventMethod.Drop:
+                    return element.OnDropAsObservable().AsUnitObservable();
+                case PointerEventMethod.EndDrag:
+                    return element.OnEndDragAsObservable().AsUnitObservable();
+                case PointerEventMethod.PointerClick:
+                    return element.OnPointerClickAsObservable().AsUnitObservable();
+                case PointerEventMethod.PointerDown:
+                    return element.OnPointerDownAsObservable().AsUnitObservable();
+                case PointerEventMethod.PointerEnter:
+                    return element.OnPointerEnterAsObservable().AsUnitObservable();
+                case PointerEventMethod.PointerExit:
+                    return element.OnPointerExitAsObservable().AsUnitObservable();
+                case PointerEventMethod.PointerUp:
+                    return element.OnPointerUpAsObservable().AsUnitObservable();
+                case PointerEventMethod.Scroll:
+                    return element.OnScrollAsObservable().AsUnitObservable();
                 default:
                     return null;
             }

@@ -1,7 +1,6 @@
 using Velbeza.UI;
 using DG.Tweening;
 using DG.Tweening.Core;
-using Velbeza.UI.Async;
 using System;
 using System.Collections.Generic;
 using UniRx;
@@ -9,9 +8,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Velbeza.Logic.Units;
 using Sirenix.OdinInspector;
-using Plugins.Extensions;
 
 namespace Velbeza.UI
 {
@@ -56,8 +53,8 @@ namespace Velbeza.UI
 
             if(_sequence.ReactOnMouseEvent)
             {
-                // The pointer method is handed to the extension that maps ComponentEventMethod
-                // values; when it yields null, Start returns and StartOnAwake is skipped too.
+                // The pointer method maps to the trigger of that pointer event on the element;
+                // when it yields null, Start returns and StartOnAwake is skipped too.
                 var observable = _sequence.MouseMethod.GetEventObservable(observedEvent);
 
                 if (observable == null)

@@ -1,4 +1,3 @@
-using Velbeza.API.DataModels;
 using Sirenix.OdinInspector;
 using UnityEngine;
 using UnityEngine.EventSystems;
