@@ -3,7 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ALWD.Types;
+using UniRx;
 using I2.Loc;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -120,6 +122,48 @@ Console.WriteLine($"UIVFX after 1.1 s: reward active {reward.activeSelf}, effect
 vfx.Hide();
 Host.Run(1.1f);
 Console.WriteLine($"UIVFX hidden: reward active {reward.activeSelf}, VFX active {vfxObject.activeSelf}");
+
+Console.WriteLine("== 004 UI drag and drop");
+new GameObject("EventSystem", typeof(EventSystem));
+new GameObject("Input", typeof(InputRecorder), typeof(UIDraggableManager));
+var hand = new GameObject("Hand", typeof(RectTransform)).transform;
+hand.SetParent(canvas.transform);
+hand.position = new Vector3(400, 100);
+var zone = new GameObject("Zone", typeof(Image)).AddComponent<UIDropZone>();
+zone.transform.SetParent(canvas.transform);
+zone.transform.position = new Vector3(800, 100);
+zone.AllowDropTypes.Add(AllowedDropType.DungeonCard);
+zone.OnDrop.Add(_ => Console.WriteLine("  Zone: OnDrop"));
+zone.AfterClean.Add(ok => Console.WriteLine($"  Zone: AfterClean({ok})"));
+var cards = new[] { "Card A", "Card B" }.Select((cardName, i) =>
+{
+    var card = new GameObject(cardName, typeof(Image)).AddComponent<UIDraggable>();
+    card.transform.SetParent(hand, false);
+    card.transform.localPosition = new Vector3(i * 150, 0);
+    card.OnGrab.Subscribe(_ => Console.WriteLine($"  {cardName}: OnGrab"));
+    card.OnDrop.Subscribe(_ => Console.WriteLine($"  {cardName}: OnDrop"));
+    card.DropClean.Subscribe(_ => Console.WriteLine($"  {cardName}: DropClean"));
+    card.AfterClean.Subscribe(ok => Console.WriteLine($"  {cardName}: AfterClean({ok})"));
+    return card;
+}).ToArray();
+Host.Frame();
+
+void DragTo(Vector3 from, Vector3 to)
+{
+    foreach (var (position, held) in new[] { (from, true), ((from + to) / 2, true), (to, true), (to, false) })
+    {
+        Input.mousePosition = position;
+        Input.SetMouseButton(0, held);
+        Host.Frame();
+    }
+}
+Console.WriteLine("Dragging Card A onto the zone:");
+DragTo(new Vector3(400, 100), new Vector3(800, 100));
+Console.WriteLine("Dragging Card B to an empty spot and releasing it:");
+DragTo(new Vector3(550, 100), new Vector3(900, 700));
+Host.Run(1f);
+foreach (var card in cards)
+    Console.WriteLine($"{card.name} ended under {card.transform.parent.name} at {card.transform.position}");
 
 public class Label : MonoBehaviour { }
 

@@ -1,10 +1,10 @@
 // Stand-in for UnityEngine's Input, Screen and Cursor. The host sets the mouse position and buttons
-// between frames; a button's Down and Up hold for the one frame in which it changed.
+// between frames.
 namespace UnityEngine
 {
     public static class Input
     {
-        private static readonly bool[] _held = new bool[3], _heldLastFrame = new bool[3];
+        private static readonly bool[] _held = new bool[3];
 
         public static Vector3 mousePosition { get; set; }
 
@@ -12,16 +12,11 @@ namespace UnityEngine
         public static void SetMouseButton(int button, bool held) => _held[button] = held;
 
         public static bool GetMouseButton(int button) => _held[button];
-        public static bool GetMouseButtonDown(int button) => _held[button] && !_heldLastFrame[button];
-        public static bool GetMouseButtonUp(int button) => !_held[button] && _heldLastFrame[button];
-
-        internal static void EndFrame() => _held.CopyTo(_heldLastFrame, 0);
 
         internal static void Reset()
         {
             mousePosition = Vector3.zero;
             System.Array.Clear(_held);
-            System.Array.Clear(_heldLastFrame);
             Cursor.visible = true;
         }
     }
@@ -30,7 +25,6 @@ namespace UnityEngine
     {
         /// <summary>Settable by the host.</summary>
         public static int width { get; set; } = 1920;
-        public static int height { get; set; } = 1080;
     }
 
     public static class Cursor
