@@ -160,6 +160,30 @@ public class DragDropTests
         Assert.Same(_hand, _card.transform.parent);
     }
 
+    [Fact]
+    public void SimulatedInputPassesTheGrabCheckAndCountsAsADrop()
+    {
+        Scene();
+        _card.BeforeGrabCheckList.Add(_ => false);
+        InputRecorder.SimulatePosition = new Vector3(100, 100);
+        InputRecorder.SimulateDown = true;
+        Host.Frame();
+        InputRecorder.SimulatePosition = new Vector3(900, 900);
+        Host.Frame();
+        InputRecorder.SimulateDown = false;
+        InputRecorder.SimulateHold = true;
+        InputRecorder.SimulatePosition = new Vector3(950, 950);
+        Host.Frame();
+        Assert.Equal(new Vector3(950, 950), _card.transform.position);
+        InputRecorder.SimulateHold = false;
+        InputRecorder.SimulateUp = true;
+        Host.Frame();
+        InputRecorder.SimulateUp = false;
+        Host.Run(1f);
+        Assert.Equal(new[] { "grab", "drop", "after True", "clean" }, _events);
+        Assert.Same(_hand, _card.transform.parent);
+    }
+
 #pragma warning disable CS0618
     [Fact]
     public void DraggingCanvasGrabsAndReleases()

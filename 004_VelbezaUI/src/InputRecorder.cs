@@ -6,15 +6,14 @@ using UnityEngine.EventSystems;
 
 namespace Velbeza.UI {
     /// <summary>
-    /// What the mouse did and the GameObjects under the cursor, topmost first.
+    /// The GameObjects under the cursor when a mouse event happened, topmost first.
     /// </summary>
     public class MouseEventRecord {
-        public MouseEvent Event { get; set; }
         public List<GameObject> Objects { get; set; }
     }
 
     /// <summary>
-    /// Turns the mouse into click and drag streams; a scene holds one. A press released where it
+    /// Turns the mouse into the MouseEvent streams; a scene holds one. A press released where it
     /// began is a MouseClick; a press that moves is a drag: MouseDown once, MouseDrag each frame
     /// after, MouseUp on release.
     /// </summary>
@@ -48,24 +47,24 @@ namespace Velbeza.UI {
             else if (held) {
                 if (!_dragging && position != _downPosition) {
                     _dragging = true;
-                    MouseDown.OnNext(Record(MouseEvent.MouseDown, _downPosition));
+                    MouseDown.OnNext(Record(_downPosition));
                 }
-                if (_dragging) MouseDrag.OnNext(Record(MouseEvent.MouseDrag, position));
+                if (_dragging) MouseDrag.OnNext(Record(position));
             }
             else if (_pressed) {
                 _pressed = false;
-                if (_dragging) MouseUp.OnNext(Record(MouseEvent.MouseUp, position));
-                else MouseClick.OnNext(Record(MouseEvent.MouseClick, position));
+                if (_dragging) MouseUp.OnNext(Record(position));
+                else MouseClick.OnNext(Record(position));
                 _dragging = false;
             }
         }
 
-        private static MouseEventRecord Record(MouseEvent mouseEvent, Vector3 position) {
+        private static MouseEventRecord Record(Vector3 position) {
             var results = new List<RaycastResult>();
             if (EventSystem.current != null) {
                 EventSystem.current.RaycastAll(new PointerEventData(EventSystem.current) { position = position }, results);
             }
-            return new MouseEventRecord { Event = mouseEvent, Objects = results.Select(r => r.gameObject).ToList() };
+            return new MouseEventRecord { Objects = results.Select(r => r.gameObject).ToList() };
         }
     }
 }

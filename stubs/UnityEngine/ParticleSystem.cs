@@ -5,7 +5,7 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         /// <summary>Seconds one play lasts; set by the host.</summary>
-        [SerializeField] public float duration = 1f;
+        public float duration = 1f;
         private float _playedFor;
 
         public bool isPlaying { get; private set; }
