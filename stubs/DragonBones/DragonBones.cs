@@ -108,13 +108,13 @@ namespace DragonBones
             gameObject ??= new GameObject(armatureName);
             var component = gameObject.GetComponent<UnityArmatureComponent>() ?? gameObject.AddComponent<UnityArmatureComponent>();
             if (component.armature != null) component.Dispose(false);
-            var armature = new Armature { name = armatureName };
+            var armature = new Armature();
             foreach (var (slotName, offset) in data.slots)
             {
                 var display = isUGUI ? new GameObject(slotName, typeof(UnityUGUIDisplay)) : new GameObject(slotName);
                 display.transform.SetParent(gameObject.transform, false);
                 display.transform.localPosition = offset;
-                armature.slots.Add(new UnitySlot { name = slotName, armature = armature, renderDisplay = display });
+                armature.slots.Add(new UnitySlot { name = slotName, renderDisplay = display });
             }
             component.armature = armature;
             component.animation = new Animation(data.animations);
@@ -181,7 +181,6 @@ namespace DragonBones
     public class Armature
     {
         internal readonly List<Slot> slots = new List<Slot>();
-        public string name { get; internal set; }
         public bool flipX { get; set; }
         /// <summary>The slot of the parent armature that holds this one as its child armature.</summary>
         public Slot parent { get; internal set; }
@@ -192,7 +191,6 @@ namespace DragonBones
     {
         private Armature _childArmature;
         public string name { get; internal set; }
-        public Armature armature { get; internal set; }
         public int displayIndex { get; set; }
 
         public Armature childArmature
@@ -237,7 +235,6 @@ namespace DragonBones
         public bool isCompleted => _state != null && _state.isCompleted;
         public bool isPlaying => _state != null && _state.isPlaying && !_state.isCompleted;
         public string lastAnimationName => _state?.name;
-        public AnimationState lastAnimationState => _state;
 
         /// <summary>Plays the named animation playTimes times (0 loops, -1 takes the data's count);
         /// null for a name the data lacks.</summary>
@@ -252,9 +249,9 @@ namespace DragonBones
             };
         }
 
-        public void Stop(string animationName = null)
+        public void Stop()
         {
-            if (_state != null && (animationName == null || animationName == _state.name)) _state.isPlaying = false;
+            if (_state != null) _state.isPlaying = false;
         }
 
         public void Reset() => _state = null;

@@ -27,7 +27,6 @@ namespace UniRx
     public class Subject<T> : IObservable<T>, IObserver<T>, IDisposable
     {
         private readonly System.Reactive.Subjects.Subject<T> _subject = new System.Reactive.Subjects.Subject<T>();
-        public bool HasObservers => _subject.HasObservers;
         public void OnNext(T value) => _subject.OnNext(value);
         public void OnError(Exception error) => _subject.OnError(error);
         public void OnCompleted() => _subject.OnCompleted();
