@@ -109,8 +109,6 @@ namespace DG.Tweening
 
         internal override void Startup() { }
 
-        internal override bool IsTargetDestroyed() => false;
-
         internal override void Render(float t, bool restarted)
         {
             float at = t * duration;
@@ -127,7 +125,7 @@ namespace DG.Tweening
             }
             float from = MathF.Min(_position, at), to = MathF.Max(_position, at);
             foreach (var (when, callback) in _callbacks.ToArray())
-                if (when > from && when <= to && (at != _position)) callback();
+                if (at != _position && when > from && when <= to) callback();
             _position = at;
         }
     }
