@@ -31,7 +31,6 @@ namespace UnityEngine
         /// <summary>Destroys the object once t seconds of the frame clock have passed.</summary>
         public static void Destroy(Object obj, float t) => Host.DestroyLater(obj, t);
 
-        public static T Instantiate<T>(T original) where T : Object => Instantiate(original, null);
         /// <summary>Copies a GameObject, or the GameObject of a component, with its components and
         /// children, under parent, keeping local values.</summary>
         public static T Instantiate<T>(T original, Transform parent) where T : Object
