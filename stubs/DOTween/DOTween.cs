@@ -102,10 +102,20 @@ namespace DG.Tweening
             duration = MathF.Max(duration, at + tween.FullDuration);
         }
 
-        internal void Add(TweenCallback callback) => _callbacks.Add((duration, callback));
+        internal void Add(TweenCallback callback)
+        {
+            _callbacks.Add((duration, callback));
+            _lastStart = duration;
+        }
+
         internal float End => duration;
         internal float LastStart => _lastStart;
-        internal void Extend(float interval) => duration += interval;
+
+        internal void Extend(float interval)
+        {
+            _lastStart = duration;
+            duration += interval;
+        }
 
         internal override void Startup() { }
 
