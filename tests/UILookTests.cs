@@ -53,6 +53,9 @@ public class UILookTests
         Pointer(go, "PointerEnter");
         Pointer(go, "PointerDown");
         Assert.Equal((Gray, Disabled), (image.color, image.sprite));
+        go.SetActive(false);
+        go.SetActive(true);
+        Assert.Equal((Gray, Disabled), (image.color, image.sprite));
         button.interactable = true;
         Host.Frame();
         Assert.Equal((Color.white, Standard), (image.color, image.sprite));
@@ -94,6 +97,9 @@ public class UILookTests
         button.interactable = false;
         Host.Frame();
         Pointer(go, "PointerEnter");
+        Assert.Equal(Gray, text.color);
+        go.SetActive(false);
+        go.SetActive(true);
         Assert.Equal(Gray, text.color);
         button.interactable = true;
         Host.Frame();
@@ -181,6 +187,9 @@ public class UILookTests
         Assert.Equal(new[] { 0, 3, 5 }, canvases.Select(c => c.sortingOrder));
         canvases[2].SendBehind();
         Assert.Equal(new[] { 1, 4, 0 }, canvases.Select(c => c.sortingOrder));
+        canvases[1].BringForward();
+        canvases[0].SendBehind();
+        Assert.Equal(new[] { -1, 5, 0 }, canvases.Select(c => c.sortingOrder));
     }
 
     [Fact]

@@ -123,6 +123,10 @@ namespace Velbeza.UI
             // Enable
             trigger.OnEnableAsObservable().Subscribe(_ =>
             {
+                // A non-interactable button keeps the disabled look set on disable.
+                if (_button != null && _button.interactable == false)
+                    return;
+
                 _targetGraphic.sprite = _standardSprite;
                 _targetGraphic.color = _standardColor;
             }).AddTo(this);

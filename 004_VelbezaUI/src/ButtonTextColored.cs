@@ -80,6 +80,10 @@ namespace Velbeza.UI
             // Enable
             trigger.OnEnableAsObservable().Subscribe(_ =>
             {
+                // A non-interactable button keeps the disabled colour set on disable.
+                if (_button != null && _button.interactable == false)
+                    return;
+
                 _targetText.color = _standardColor;
             }).AddTo(this);
 

@@ -23,13 +23,14 @@ namespace Velbeza.UI
         public static void SendBehind(this Canvas canvas)
         {
             var canvases = GameObject.FindObjectsOfType<Canvas>();
+            var minSortingOrder = canvases.Select(c => c.sortingOrder).Append(0).Min();
 
             foreach (var c in canvases)
                 c.sortingOrder++;
 
-            // After every canvas moves up one step, zero is below the others if none were negative
-            // before.
-            canvas.sortingOrder = 0;
+            // After every canvas moves up one step, zero, or the old minimum where a canvas was
+            // negative, is below the others.
+            canvas.sortingOrder = minSortingOrder;
         }
     }
 }
