@@ -156,7 +156,7 @@ public class DragDropTests
         _zone.AllowDropTypes[0] = AllowedDropType.Equipment;
         Drag(100, 100, 500, 100);
         Host.Run(1f);
-        Assert.Equal(new[] { "grab", "enter Card", "after False", "zone after True", "exit", "clean", "zone clean" }, _events);
+        Assert.Equal(new[] { "grab", "enter Card", "after False", "zone after False", "exit", "clean", "zone clean" }, _events);
         Assert.Same(_hand, _card.transform.parent);
     }
 
@@ -201,9 +201,23 @@ public class DragDropTests
         Assert.Equal(0, _card.transform.GetSiblingIndex());
         Assert.Equal(Vector3.zero, _card.transform.localPosition);
 
+        var other = _hand.GetChild(1).gameObject.AddComponent<UIDraggable>();
+        draggingCanvas.TryGrabElement(under);
+        _card.transform.position = new Vector3(900, 900);
+        draggingCanvas.TryReleaseElement(under);
+        draggingCanvas.TryGrabElement(new List<GameObject> { other.gameObject });
+        Host.Run(1f);
+        Assert.Same(_hand, _card.transform.parent);
+        Assert.Equal(Vector3.zero, _card.transform.localPosition);
+        Assert.Same(draggingCanvas.transform, other.transform.parent);
+
         draggingCanvas.TryGrabElement(under);
         draggingCanvas.TryReleaseElement(new List<GameObject> { _zone.gameObject, _card.gameObject });
         Host.Run(1f);
+        Assert.Same(draggingCanvas.transform, _card.transform.parent);
+        _card.BeforeGrabCheckList.Add(_ => false);
+        draggingCanvas.TryGrabElement(under);
+        draggingCanvas.TryReleaseElement(under);
         Assert.Same(draggingCanvas.transform, _card.transform.parent);
     }
 #pragma warning restore CS0618

@@ -35,6 +35,9 @@ namespace Velbeza.UI {
 
         [System.Obsolete("Parenting to dragging canvas is now handled in UIDraggable.")]
         public void TryReleaseElement(List<GameObject> gos) {
+            // Nothing to release when no grab succeeded.
+            if (_draggedElement == null) return;
+
             var parent = _formerParent;
             // The target adds the old local offset to the parent's world position, which matches
             // the old spot only while the parent is unscaled and unrotated.
@@ -59,23 +62,29 @@ namespace Velbeza.UI {
                 // Tween duration scales with distance as a share of screen width: 960 px on a 1920
                 // px screen at factor 0.5 gives 0.25 s.
                 var speed = dist / Screen.width * _returnToParentSpeedFactor;
+                // The returning element and its origin are kept here, as a grab during the tween
+                // overwrites the fields.
+                var element = _draggedElement;
+                var initialIndex = _initialIndex;
+                var initialLocalPos = _initialLocalPos;
 
                 DOTween.Sequence()
-                .Append(_draggedElement.transform.DOMove(destPos, speed).SetEase(_returnToParentEasing))
+                .Append(element.transform.DOMove(destPos, speed).SetEase(_returnToParentEasing))
                 .AppendCallback(() => {
                     // Reparenting happens after the tween so the element stays on top of other UI
                     // while it glides back.
-                    _draggedElement.transform.SetParent(parent);
-                    _draggedElement.transform.SetSiblingIndex(_initialIndex);
+                    element.transform.SetParent(parent);
+                    element.transform.SetSiblingIndex(initialIndex);
                     // A short local move snaps out any drift left by the world-space approximation
                     // of the target.
-                    _draggedElement.transform.DOLocalMove(_initialLocalPos, 0.1f);
+                    element.transform.DOLocalMove(initialLocalPos, 0.1f);
 
-                    var d = _draggedElement.GetComponent<UIDraggable>();
+                    var d = element.GetComponent<UIDraggable>();
                     if (d != null)
                         d.SetReleased(false);
 
-                    _draggedElement = null;
+                    if (_draggedElement == element)
+                        _draggedElement = null;
                 });
             }
             else {

@@ -162,9 +162,7 @@ namespace Velbeza.UI {
                 draggable.AfterClean.OnNext(isOk);
                 if (dropzone != null) {
                     dropzone.AfterClean.ForEach(action => {
-                        // Drop zones always get true here, while the draggable receives the real
-                        // result.
-                        action(true);
+                        action(isOk);
                     });
                 }
 
