@@ -152,6 +152,21 @@ public class UIMotionTests
         Assert.InRange(restart.transform.localScale.x, 1f, 1.1f);
         Host.Run(5f);
         Assert.Equal(0, ended[0]);
+
+        var retriggered = new GameObject("Retriggered").AddComponent<Image>();
+        sequence = ScaleSequence(retriggered, 2);
+        sequence.StartOnAwake = sequence.Loop = true;
+        var (component, retriggeredEnded) = Component(retriggered.gameObject, sequence);
+        Host.Run(0.2f);
+        retriggered.gameObject.SetActive(false);
+        retriggered.gameObject.SetActive(true);
+        Host.Run(0.1f);
+        UnityEngine.Object.Destroy(component);
+        Host.Frame();
+        var scale = retriggered.transform.localScale;
+        Host.Run(0.3f);
+        Assert.Equal(scale, retriggered.transform.localScale);
+        Assert.Equal(0, retriggeredEnded[0]);
     }
 
     [Fact]

@@ -20,6 +20,7 @@ namespace Velbeza.UI
     {
         [SerializeField]
         private SequenceOnEvent _sequence;
+        private Sequence _loopSequence;
 
         void Start()
         {
@@ -32,15 +33,16 @@ namespace Velbeza.UI
                 gameObject.SetActive(false);
             
             // Each trigger builds a new sequence, so overlapping triggers run their sequences side
-            // by side on the same targets.
+            // by side on the same targets; a looping one replaces the loop that ran before it.
             Action sequenceBuilder = async () =>
             {
                 try
                 {
-                    // With Loop set the sequence never completes, so EndEvent is not invoked.
+                    // With Loop set the sequence never completes, only gets killed, so EndEvent is
+                    // not invoked.
                     await BuildSequence(_sequence).WaitForCompletion();
 
-                    if (_sequence.EndEvent != null)
+                    if (_sequence.EndEvent != null && !_sequence.Loop)
                         _sequence.EndEvent.Invoke();
                 }
                 catch (Exception e)
@@ -76,6 +78,11 @@ namespace Velbeza.UI
             // Runs after subscribing, and still runs when DisableOnAwake has disabled the object.
             if (_sequence.StartOnAwake)
                 sequenceBuilder();
+        }
+
+        void OnDestroy()
+        {
+            _loopSequence?.Kill();
         }
 
         private Sequence BuildSequence(SequenceOnEvent seqEvt)
@@ -125,7 +132,10 @@ namespace Velbeza.UI
 
             // Infinite loops with auto-kill off keep the sequence alive after each pass.
             if (seqEvt.Loop)
-                sequence.SetLoops(-1, seqEvt.LoopType).SetAutoKill(false);
+            {
+                _loopSequence?.Kill();
+                _loopSequence = sequence.SetLoops(-1, seqEvt.LoopType).SetAutoKill(false);
+            }
 
             return sequence;
         }
@@ -134,7 +144,7 @@ namespace Velbeza.UI
         {
             // Also catches a destroyed target, because Unity's overloaded equality treats
             // destroyed objects as null.
-            if (step?.Target?.gameObject == null)
+            if (step?.Target == null)
                 return null;
 
             var target = step.Target;

@@ -1,7 +1,7 @@
 // Stand-in for DOTween, the tweening package: sequences (Append, Join, AppendCallback,
-// AppendInterval), eases, loops, auto-kill, WaitForCompletion, and the tween shortcuts the scripts
-// call. Each tween starts on the next frame, takes its start value then, and interpolates to its end
-// value over its duration on the frame loop, through its ease.
+// AppendInterval), eases, loops, auto-kill, WaitForCompletion, Kill, and the tween shortcuts the
+// scripts call. Each tween starts on the next frame, takes its start value then, and interpolates to
+// its end value over its duration on the frame loop, through its ease.
 using System;
 using System.Collections.Generic;
 using DG.Tweening.Core;
@@ -170,6 +170,8 @@ namespace DG.Tweening
     {
         /// <summary>Awaitable: it stops waiting once the tween completes or is killed.</summary>
         public static CustomYieldInstruction WaitForCompletion(this Tween t) => new WaitWhile(() => t.active && !t.complete);
+        /// <summary>Stops the tween where it is, with the tweens nested in a sequence.</summary>
+        public static void Kill(this Tween t) => t.active = false;
     }
 
     public static class ShortcutExtensions
