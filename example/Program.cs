@@ -15,7 +15,7 @@ using Velbeza.UI;
 
 Host.Start();
 
-Console.WriteLine("== 001 ALWD types");
+Console.WriteLine("== ALWD types");
 foreach (var v in new[] { new Vector3(0.6f, 0, 0.8f), new Vector3(-3, 2, 1), new Vector3(0, 5, 0) })
     Console.WriteLine($"Vec3ToDir{v} = {DirectionUtils.Vec3ToDir(v)}");
 var topRight = Direction.Top | Direction.Right;
@@ -31,13 +31,13 @@ foreach (var r in Enum.GetValues<CardRarity>())
 foreach (var e in Enum.GetValues<Element>())
     Console.WriteLine($"Element {e}: \"{e.ElementName()}\"");
 
-Console.WriteLine("== 002 I2 localization");
+Console.WriteLine("== I2 localization");
 var labelObject = new GameObject("Label", typeof(Localize), typeof(Label));
 var localize = labelObject.GetComponent<Localize>();
 var target = new LocalizeTargetDesc_Type<Label, LabelTarget>().CreateTarget(localize);
 Console.WriteLine($"Localize target on {labelObject.name}: {target?.GetType().Name}, valid: {target?.IsValid(localize)}");
 
-Console.WriteLine("== 003 DragonBones");
+Console.WriteLine("== DragonBones");
 var skeleton = ScriptableObject.CreateInstance<DragonBonesSkeleton>();
 skeleton.name = skeleton.dataName = "Placeholder";
 skeleton.dragonBonesJSON = new TextAsset(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Placeholder_ske.json")));
@@ -65,7 +65,7 @@ _ = animated.PlayAnimation(AnimationID.Idle);
 Console.WriteLine($"Playing \"{animated.Armature.animation.lastAnimationName}\" at speed {animated.Armature.animation.timeScale}, looping");
 Console.WriteLine($"Slot \"head\" is at {animated.GetSlotPosition("head")}");
 
-Console.WriteLine("== 004 UI");
+Console.WriteLine("== UI");
 void Pointer(GameObject go, string evt) => go.SendMessage("On" + evt, new PointerEventData(EventSystem.current), SendMessageOptions.DontRequireReceiver);
 void Set(object target, string field, object value) => Host.SetSerialized(target, field, value);
 var canvas = new GameObject("Canvas", typeof(Canvas));
@@ -123,7 +123,7 @@ vfx.Hide();
 Host.Run(1.1f);
 Console.WriteLine($"UIVFX hidden: reward active {reward.activeSelf}, VFX active {vfxObject.activeSelf}");
 
-Console.WriteLine("== 004 UI drag and drop");
+Console.WriteLine("== UI drag and drop");
 new GameObject("EventSystem", typeof(EventSystem));
 new GameObject("Input", typeof(InputRecorder), typeof(UIDraggableManager));
 var hand = new GameObject("Hand", typeof(RectTransform)).transform;
