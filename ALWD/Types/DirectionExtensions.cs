@@ -16,9 +16,7 @@ namespace ALWD.Types
         {
             // Clears the removed bits; the method is pure and the caller must use the return
             // value, since the enum is passed by value.
-            int dir = (int)direction & ~(int)toRemove;
-            direction = (Direction)dir;
-            return (Direction)dir;
+            return direction & ~toRemove;
         }
 
         /// <summary>
@@ -68,7 +66,7 @@ namespace ALWD.Types
         {
             // Masking with the four known flags keeps bits outside them from surviving the
             // complement. Example: Not(Top) gives Bottom, Right and Left.
-            return (Direction)((int)DirectionUtils.AllDirections & ~(int)direction);
+            return DirectionUtils.AllDirections & ~direction;
         }
 
         /// <summary>
