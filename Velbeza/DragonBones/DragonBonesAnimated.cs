@@ -181,28 +181,26 @@ public class DragonBonesAnimated : MonoBehaviour
 				_armature.unityData = _skeleton;
 				// The 0.01 scale turns data units into scene units.
 				UnityFactory.factory.LoadData(_skeleton, _skeleton.IsUI, 0.01f, 1f);
-				var armatureName = _skeleton.ArmatureName;
-				var isUGUI = _skeleton.IsUI;
 				UnityDragonBonesData data = null;
-				Slot childArmature = null;
+				Slot parentSlot = null;
 				if (_armature.armature != null)
 				{
 					data = _armature.unityData;
-					childArmature = _armature.armature.parent;
+					parentSlot = _armature.armature.parent;
 					// Disposes the old armature while keeping its data and parent slot so a nested
 					// armature can be relinked below.
 					_armature.Dispose(false);
 					UnityFactory.factory._dragonBones.AdvanceTime(0f);
 					_armature.unityData = data;
 				}
-				_armature.armatureName = armatureName;
-				_armature.isUGUI = isUGUI;
+				_armature.armatureName = _skeleton.ArmatureName;
+				_armature.isUGUI = _skeleton.IsUI;
 
 				_armature = UnityFactory.factory.BuildArmatureComponent(_skeleton.ArmatureName, _skeleton.dataName, null, _skeleton.dataName, go, _skeleton.IsUI);
 				await new WaitWhile(() => _armature == null);
-				if (childArmature != null)
+				if (parentSlot != null)
 				{
-					childArmature.childArmature = _armature.armature;
+					parentSlot.childArmature = _armature.armature;
 				}
 				
         // Reassigning the sorting values pushes them to the newly built displays.
@@ -210,7 +208,6 @@ public class DragonBonesAnimated : MonoBehaviour
         _armature.sortingOrder = _armature.sortingOrder;
 
 				_armature.animation.timeScale = _skeleton.DefaultSpeed;
-				var test = Random.Range(0f, 2f);
 			}
 		}
 		catch (System.Exception e)

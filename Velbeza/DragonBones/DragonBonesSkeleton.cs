@@ -117,27 +117,27 @@ public class DragonBonesSkeleton : UnityDragonBonesData,
 		{
 			for (int j = 0; j < _fixesKeys.Count; j++)
 			{
-				var key = new DBDisplayFormatFix();
-				key.Format = i;
-				key.FixType = j;
+				var fix = new DBDisplayFormatFix();
+				fix.Format = i;
+				fix.FixType = j;
 				var displayFormat = (DragonBonesDisplayFormat) i;
-				var fixesType = (CoordinateFixType) j;
-				var formatFixesDic = FormatFixes.ContainsKey(displayFormat);
-				var formatFixes = false;
-				if (formatFixesDic)
+				var fixType = (CoordinateFixType) j;
+				var hasFormat = FormatFixes.ContainsKey(displayFormat);
+				var hasFix = false;
+				if (hasFormat)
 				{
-					formatFixes = FormatFixes[displayFormat].ContainsKey(fixesType);
+					hasFix = FormatFixes[displayFormat].ContainsKey(fixType);
 				}
-				if (formatFixesDic && formatFixes)
+				if (hasFormat && hasFix)
 				{
-					key.Value = FormatFixes[displayFormat][fixesType];
+					fix.Value = FormatFixes[displayFormat][fixType];
 				}
 				else if (j == (int) CoordinateFixType.Scale)
 				{
 					// A missing Scale defaults to one, while Position and Rotation stay zero.
-					key.Value = Vector3.one;
+					fix.Value = Vector3.one;
 				}
-				_formatFixesValues.Add(key);
+				_formatFixesValues.Add(fix);
 			}
 		}
 	}
