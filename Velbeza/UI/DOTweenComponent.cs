@@ -51,13 +51,13 @@ namespace Velbeza.UI
                 }
             };
 
-            var observedEvent = GetComponent<UIBehaviour>();
+            var observedElement = GetComponent<UIBehaviour>();
 
             if(_sequence.ReactOnMouseEvent)
             {
                 // The pointer method maps to the trigger of that pointer event on the element;
                 // when it yields null, Start returns and StartOnAwake is skipped too.
-                var observable = _sequence.MouseMethod.GetEventObservable(observedEvent);
+                var observable = _sequence.MouseMethod.GetEventObservable(observedElement);
 
                 if (observable == null)
                     return;
@@ -66,7 +66,7 @@ namespace Velbeza.UI
             }            
             else
             {
-                var observable = _sequence.ComponentMethod.GetEventObservable(observedEvent);
+                var observable = _sequence.ComponentMethod.GetEventObservable(observedElement);
 
                 // An unmapped method returns early, which also skips StartOnAwake.
                 if (observable == null)
@@ -91,9 +91,7 @@ namespace Velbeza.UI
 
             foreach (var step in seqEvt.Tweens)
             {
-                var stepType = step.StepType;
-
-                switch (stepType)
+                switch (step.StepType)
                 {
                     case StepType.Callback:
                         // The UnityEvent is invoked when the sequence reaches this point, so

@@ -61,7 +61,7 @@ namespace Velbeza.UI {
                 var dist = Vector2.Distance(_draggedElement.transform.position, destPos);
                 // Tween duration scales with distance as a share of screen width: 960 px on a 1920
                 // px screen at factor 0.5 gives 0.25 s.
-                var speed = dist / Screen.width * _returnToParentSpeedFactor;
+                var duration = dist / Screen.width * _returnToParentSpeedFactor;
                 // The returning element and its origin are kept here, as a grab during the tween
                 // overwrites the fields.
                 var element = _draggedElement;
@@ -69,7 +69,7 @@ namespace Velbeza.UI {
                 var initialLocalPos = _initialLocalPos;
 
                 DOTween.Sequence()
-                .Append(element.transform.DOMove(destPos, speed).SetEase(_returnToParentEasing))
+                .Append(element.transform.DOMove(destPos, duration).SetEase(_returnToParentEasing))
                 .AppendCallback(() => {
                     // Reparenting happens after the tween so the element stays on top of other UI
                     // while it glides back.

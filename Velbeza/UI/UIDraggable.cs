@@ -43,17 +43,13 @@ namespace Velbeza.UI {
         public bool BeforeGrabCheck(List<GameObject> gos) {
             // All checks run, with no short-circuit, and their results are combined with AND; an
             // empty list yields true.
-            bool checkIsOk = BeforeGrabCheckList.Select(check => check(gos)).Aggregate(true, (a, b) => a && b);
-
-            return checkIsOk;
+            return BeforeGrabCheckList.Select(check => check(gos)).Aggregate(true, (a, b) => a && b);
         }
 
         public bool BeforeDropCheck(List<GameObject> gos) {
             // Same rule as the grab checks: every check is called, and an empty list allows the
             // drop.
-            bool checkIsOk = BeforeDropCheckList.Select(check => check(gos)).Aggregate(true, (a, b) => a && b);
-
-            return checkIsOk;
+            return BeforeDropCheckList.Select(check => check(gos)).Aggregate(true, (a, b) => a && b);
         }
 
         public void SetReleased(bool state) {
@@ -79,22 +75,22 @@ namespace Velbeza.UI {
             // vertical distance covered, so the return path bows sideways.
             var midPoint = new Vector3(startPosition.x + (destPos.x - startPosition.x) * 0.7f, startPosition.y + (destPos.y - startPosition.y) * 0.7f, 0);
             // From (0,0) to (100,100), the point at 70% is (70,70) and shifts to (35,70).
-            var method2 = new Vector2(midPoint.x - (midPoint.y - startPosition.y) / 2, midPoint.y);
+            var waypoint = new Vector2(midPoint.x - (midPoint.y - startPosition.y) / 2, midPoint.y);
 
             var dist = Vector2.Distance(startPosition, destPos);
             // Duration is the distance as a share of screen width times the factor, so 960 px on a
             // 1920 px screen at 0.5 gives 0.25 s.
-            var speed = dist / Screen.width * ReturnToParentSpeedFactor;
+            var duration = dist / Screen.width * ReturnToParentSpeedFactor;
 
             var path = new List<Vector3>();
-            path.Add(method2);
+            path.Add(waypoint);
             path.Add(destPos);
 
             // The path always holds two points, so Catmull-Rom is always chosen.
             PathType pathType = path.Count > 1 ? PathType.CatmullRom : PathType.Linear;
 
             DOTween.Sequence()
-                .Append(transform.DOPath(path.ToArray(), speed, pathType, PathMode.TopDown2D, 5, Color.red).SetEase(_returnToParentEasing))
+                .Append(transform.DOPath(path.ToArray(), duration, pathType, PathMode.TopDown2D, 5, Color.red).SetEase(_returnToParentEasing))
                 .AppendCallback(() => {
                     transform.SetParent(_formerParent);
                     transform.SetSiblingIndex(_formerIndex);
@@ -112,7 +108,7 @@ namespace Velbeza.UI {
         private void Start() {
             // Built-in checks are added in Start, after any checks other code may already have
             // placed in the lists.
-            BeforeGrabCheckList.Add(InternalBeforGrabCheck);
+            BeforeGrabCheckList.Add(InternalBeforeGrabCheck);
             BeforeDropCheckList.Add(InternalBeforeDropCheck);
 
             OnGrab.Subscribe(InternalOnGrab).AddTo(this);
@@ -126,7 +122,7 @@ namespace Velbeza.UI {
             DropClean.OnNext(new List<GameObject>());
         }
 
-        private bool InternalBeforGrabCheck(List<GameObject> go) {
+        private bool InternalBeforeGrabCheck(List<GameObject> go) {
             // A released item that is still on its way back cannot be grabbed again.
             return enabled && !_released;
         }

@@ -14,7 +14,7 @@ namespace Velbeza.UI
         {
             // Parenting under the placeholder's parent keeps the copied anchors and anchored
             // position relative to the same rect.
-            var prefab = Instantiate(_prefabToSpawn, transform.parent) as GameObject;
+            var prefab = Instantiate(_prefabToSpawn, transform.parent);
 
             var rect = transform as RectTransform;
             var prefabRect = prefab.transform as RectTransform;
