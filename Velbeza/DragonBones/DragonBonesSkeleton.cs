@@ -132,7 +132,7 @@ public class DragonBonesSkeleton : UnityDragonBonesData,
 				{
 					fix.Value = FormatFixes[displayFormat][fixType];
 				}
-				else if (j == (int) CoordinateFixType.Scale)
+				else if (fixType == CoordinateFixType.Scale)
 				{
 					// A missing Scale defaults to one, while Position and Rotation stay zero.
 					fix.Value = Vector3.one;
